@@ -101,6 +101,7 @@ namespace VELLAVO.Class {
                 ToolStripMenuItem tmp = new ToolStripMenuItem(text);
                 tmp.Tag = id.ToString();
                 if (callback != null) tmp.Click += callback;
+                tmp.Click += MenuClicked;
                 cms.Add(tmp);
                 return tmp;
             }
