@@ -232,8 +232,9 @@ namespace VELLAVO.Class
         /// 上传设备中标签图形
         /// </summary>
         /// <param name="handle">设备句柄</param>
-        [DllImport(dllname)]
-        public static extern string _UploadLabelMap(uint handle);
+        public static string _UploadLabelMap(uint handle) { return Marshal.PtrToStringAnsi(UploadLabelMap(handle)); }
+        [DllImport(dllname, EntryPoint = "_UploadLabelMap")] //返回的字符串属于SDK，不能由封送器释放
+        static extern System.IntPtr UploadLabelMap(uint handle);
 
         /// <summary>
         /// 下载系统标识
@@ -487,8 +488,9 @@ namespace VELLAVO.Class
         /// 获取当前设置状态
         /// </summary>
         /// <param name="handle">设备句柄</param>
-        [DllImport(dllname)]
-        public static extern string _GetStatusInfo(uint handle);
+        public static string _GetStatusInfo(uint handle) { return Marshal.PtrToStringAnsi(GetStatusInfo(handle)); }
+        [DllImport(dllname, EntryPoint = "_GetStatusInfo")] //返回的字符串属于SDK，不能由封送器释放
+        static extern System.IntPtr GetStatusInfo(uint handle);
         [DllImport(dllname)]
         public static extern bool _UploadSystem(uint handle,string filename);
         [DllImport(dllname)]

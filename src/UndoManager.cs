@@ -20,6 +20,7 @@ namespace VELLAVO.Class {
         public void Back(EditorItems items) {
             EditorItems item = new EditorItems();
             item.Assign(items);
+            if (index < Count - 1) RemoveRange(index + 1, Count - index - 1);
             Add(item);
             index = Count - 1;
             Printevent();
@@ -30,6 +31,7 @@ namespace VELLAVO.Class {
         }
         public EditorItems Prior() {
             EditorItems item = null;
+            index--;
             if (index < 0) {
                 index = 0;
             }
@@ -40,7 +42,6 @@ namespace VELLAVO.Class {
                 Printevent();
                 item = null;
             }
-            index--;
             return item;
         }
         public EditorItems Next() {

@@ -2,7 +2,8 @@
  * Stand-in for AclasSDK.dll, the native SDK of ACLAS scales (the scale maker's library, not to be
  * had here). It talks to no scale: it keeps each device's link settings and callbacks, and
  * _Download reads the file it is given and reports its progress and its end, or an error code,
- * through those callbacks. Only the functions that the example and the tests call are here.
+ * through those callbacks; _GetStatusInfo tells how the last transfer ended. Only the functions
+ * that the example and the tests call are here.
  * Built with gcc as libAclasSDK.so beside the assemblies, where Mono finds it for "AclasSDK.dll".
  */
 #include <stdio.h>
@@ -22,6 +23,7 @@ typedef struct {
     int baudrate;
     int mode;
     int configured;
+    char status[64];
     bkOnprogress onprogress;
     bkOnerror onerror;
     bkOncomplete oncomplete;
@@ -83,9 +85,18 @@ int _Download(unsigned int handle, int cmd, const char *filename)
         fclose(f);
     }
     if (f == NULL || failed) {
+        snprintf(d->status, sizeof d->status, "error %d", ERR_DATA);
         if (d->onerror) d->onerror(handle, ERR_DATA);
         return 0;
     }
+    snprintf(d->status, sizeof d->status, "sent %ld of %ld bytes", sent, total);
     if (d->oncomplete) d->oncomplete(handle);
     return 1;
+}
+
+/* The status text of a device: how its last transfer ended; the buffer stays the library's. */
+const char *_GetStatusInfo(unsigned int handle)
+{
+    if (handle == 0 || handle > count) return "";
+    return devices[handle - 1].status;
 }

@@ -139,16 +139,20 @@ namespace ClassLibrary.Tests
             undo.Back(live);
             live.AddItem(2, 20, 20, 10, 10);
             undo.Back(live);
-            live.Clear();
 
-            Assert.Equal(2, undo.Prior().Count);
             EditorItems first = undo.Prior();
             Assert.Single(first);
-            Assert.Single(undo.Next());
             Assert.Equal(2, undo.Next().Count);
             Assert.Equal(2, undo.Next().Count);
-            Assert.Equal(new[] { UndoOption.uoRedo, UndoOption.uoUndo, UndoOption.uoUndo, UndoOption.uoRedo,
-                UndoOption.uoRedo, UndoOption.uoUndo, UndoOption.uoUndo }, states.ToArray());
+
+            Assert.Single(undo.Prior());
+            live.AddItem(3, 40, 40, 10, 10);
+            undo.Back(live);
+            Assert.Equal(2, undo.Count);
+            Assert.Single(undo.Prior());
+            Assert.Equal(3, undo.Next().Count);
+            Assert.Equal(new[] { UndoOption.uoRedo, UndoOption.uoUndo, UndoOption.uoRedo, UndoOption.uoUndo, UndoOption.uoUndo,
+                UndoOption.uoRedo, UndoOption.uoUndo, UndoOption.uoRedo, UndoOption.uoUndo }, states.ToArray());
 
             undo.Resume(first, live);
             Assert.Equal(1, live[0].Id);

@@ -27,10 +27,12 @@ namespace ClassLibrary.Tests
             Assert.Equal(3000, total);
             Assert.Equal(1, completed);
             Assert.Equal(0, error);
+            Assert.Equal("sent 3000 of 3000 bytes", AclasLs2Dll._GetStatusInfo(handle));
 
             Assert.False(AclasLs2Dll._Download(handle, AclasLs2Dll.tcmdname.downPlu, file + ".missing"));
             Assert.Equal(1, completed);
             Assert.NotEqual("", new ErrDefines().IndexOf(error));
+            Assert.Equal("error 19", AclasLs2Dll._GetStatusInfo(handle));
             System.GC.KeepAlive(onprogress); System.GC.KeepAlive(onerror); System.GC.KeepAlive(oncomplete);
         }
     }
