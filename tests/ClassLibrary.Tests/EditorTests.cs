@@ -155,6 +155,7 @@ namespace ClassLibrary.Tests
                 UndoOption.uoRedo, UndoOption.uoUndo, UndoOption.uoRedo, UndoOption.uoUndo }, states.ToArray());
 
             undo.Resume(first, live);
+            Assert.Single(live);
             Assert.Equal(1, live[0].Id);
             Assert.NotSame(first[0], live[0]);
         }
