@@ -42,7 +42,7 @@ namespace VELLAVO.Class
 	
 	public string SearchenTextBoxValue
 	{
-	  get	{ return searchentryedt1.Text.ToString(); }
+	  get	{ return searchentryedt1.Text; }
 	}
 
     public bool VisibleSaveAs
@@ -109,8 +109,8 @@ namespace VELLAVO.Class
 
 	public bool LastVisible
 	{
-		get { return lastbtn11.Visible; }
-		set { lastbtn11.Visible = value; }
+		get { return lastbtn.Visible; }
+		set { lastbtn.Visible = value; }
 	}
 	
 	public bool NextVisible
@@ -145,8 +145,8 @@ namespace VELLAVO.Class
 	
 	public bool SaveVisible
 	{
-		get { return savebtn111.Visible; }
-		set { savebtn111.Visible = value; }
+		get { return savebtn.Visible; }
+		set { savebtn.Visible = value; }
 	}
 	
 	public bool RefreshVisible
@@ -179,14 +179,14 @@ namespace VELLAVO.Class
 		
 		newbtn.Enabled = true;
 		editbtn.Enabled = true;
-		savebtn111.Enabled = false;
+		savebtn.Enabled = false;
 		deletebtn.Enabled = true;
 		Cancelbtn.Enabled = false;
 		refreshbtn.Enabled = true;
 		firstbtn.Enabled = true;
 		nextbtn.Enabled = true;
 		previousbtn.Enabled = true;
-		lastbtn11.Enabled = true;
+		lastbtn.Enabled = true;
 		sendbtn.Enabled = true;
 		closebtn.Enabled = true;
 		openBtn.Visible = false;
@@ -216,14 +216,14 @@ namespace VELLAVO.Class
 			
 			newbtn.Enabled = false;
 			editbtn.Enabled = false;
-			savebtn111.Enabled = true;
+			savebtn.Enabled = true;
 			deletebtn.Enabled = false;
 			Cancelbtn.Enabled = true;
 			refreshbtn.Enabled = false;
 			firstbtn.Enabled = false;
 			nextbtn.Enabled = false;
 			previousbtn.Enabled = false;
-			lastbtn11.Enabled = false;
+			lastbtn.Enabled = false;
 			sendbtn.Enabled = false;
 			closebtn.Enabled = false;
             if (fgridcontrl != null) fgridcontrl.Enabled = false;
@@ -244,14 +244,14 @@ namespace VELLAVO.Class
 			
 			newbtn.Enabled = false;
 			editbtn.Enabled = false;
-			savebtn111.Enabled = true;
+			savebtn.Enabled = true;
 			deletebtn.Enabled = false;
 			Cancelbtn.Enabled = true;
 			refreshbtn.Enabled = false;
 			firstbtn.Enabled = false;
 			nextbtn.Enabled = false;
 			previousbtn.Enabled = false;
-			lastbtn11.Enabled = false;
+			lastbtn.Enabled = false;
 			sendbtn.Enabled = false;
 			closebtn.Enabled = false;
             if (fgridcontrl != null) fgridcontrl.Enabled = false;
@@ -276,14 +276,14 @@ namespace VELLAVO.Class
 			
 			newbtn.Enabled = true;
 			editbtn.Enabled = true;
-			savebtn111.Enabled = false;
+			savebtn.Enabled = false;
 			deletebtn.Enabled = true;
 			Cancelbtn.Enabled = false;
 			refreshbtn.Enabled = true;
 			firstbtn.Enabled = true;
 			nextbtn.Enabled = true;
 			previousbtn.Enabled = true;
-			lastbtn11.Enabled = true;
+			lastbtn.Enabled = true;
 			sendbtn.Enabled = true;
 			closebtn.Enabled = true;
             if (fgridcontrl != null) fgridcontrl.Enabled = true;
@@ -400,14 +400,14 @@ namespace VELLAVO.Class
 	
 	            newbtn.Enabled = false;
 	            editbtn.Enabled = false;
-	            savebtn111.Enabled = true;
+	            savebtn.Enabled = true;
 	            deletebtn.Enabled = false;
 	            Cancelbtn.Enabled = true;
 	            refreshbtn.Enabled = false;
 	            firstbtn.Enabled = false;
 	            nextbtn.Enabled = false;
 	            previousbtn.Enabled = false;
-	            lastbtn11.Enabled = false;
+	            lastbtn.Enabled = false;
 	            sendbtn.Enabled = false;
 	            closebtn.Enabled = false;
                 if (fgridcontrl != null) fgridcontrl.Enabled = false;
@@ -418,14 +418,14 @@ namespace VELLAVO.Class
 	{
 	            newbtn.Enabled = true;
 	            editbtn.Enabled = true;
-	            savebtn111.Enabled = false;
+	            savebtn.Enabled = false;
 	            deletebtn.Enabled = true;
 	            Cancelbtn.Enabled = false;
 	            refreshbtn.Enabled = true;
 	            firstbtn.Enabled = true;
 	            nextbtn.Enabled = true;
 	            previousbtn.Enabled = true;
-	            lastbtn11.Enabled = true;
+	            lastbtn.Enabled = true;
 	            sendbtn.Enabled = true;
 	            closebtn.Enabled = true;
                 if (fgridcontrl != null) fgridcontrl.Enabled = true;
@@ -437,7 +437,7 @@ namespace VELLAVO.Class
 	{
 		  newbtn.Text       = Pub.systemstringdefine1.IndexOf("newbtn.Text"        ,"ControlBar");
 		  editbtn.Text      = Pub.systemstringdefine1.IndexOf("editbtn.Text"       ,"ControlBar");
-		  savebtn111.Text   = Pub.systemstringdefine1.IndexOf("savebtn.Text"       ,"ControlBar");
+		  savebtn.Text      = Pub.systemstringdefine1.IndexOf("savebtn.Text"       ,"ControlBar");
 		  deletebtn.Text    = Pub.systemstringdefine1.IndexOf("deletebtn.Text"     ,"ControlBar");
 		  Cancelbtn.Text    = Pub.systemstringdefine1.IndexOf("Cancelbtn.Text"     ,"ControlBar");
 		  refreshbtn.Text   = Pub.systemstringdefine1.IndexOf("refreshbtn.Text"    ,"ControlBar");
@@ -449,7 +449,7 @@ namespace VELLAVO.Class
 		  firstbtn.Text     = Pub.systemstringdefine1.IndexOf("firstbtn.Text"      ,"ControlBar");
 		  nextbtn.Text      = Pub.systemstringdefine1.IndexOf("nextbtn.Text"       ,"ControlBar");
 		  previousbtn.Text  = Pub.systemstringdefine1.IndexOf("previousbtn.Text"   ,"ControlBar");
-		  lastbtn11.Text    = Pub.systemstringdefine1.IndexOf("lastbtn.Text"       ,"ControlBar");
+		  lastbtn.Text      = Pub.systemstringdefine1.IndexOf("lastbtn.Text"       ,"ControlBar");
           SaveAsBtn.Text    = Pub.systemstringdefine1.IndexOf("SaveAsBtn.Text"     ,"ControlBar");
 		  
 		  //Search
@@ -475,7 +475,7 @@ namespace VELLAVO.Class
 		}
 	}
 
-    private void toolStripButton1_Click(object sender, EventArgs e)
+    private void SaveAsBtn_Click(object sender, EventArgs e)
     {
        if (OnSaveAs != null)
        {

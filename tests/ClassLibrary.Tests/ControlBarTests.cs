@@ -14,8 +14,8 @@ namespace ClassLibrary.Tests
             return ((ToolStrip)bar.Controls[0]).Items[name];
         }
 
-        static readonly string[] EditButtons = { "newbtn", "editbtn", "savebtn111", "deletebtn", "Cancelbtn", "refreshbtn",
-            "firstbtn", "nextbtn", "previousbtn", "lastbtn11", "sendbtn", "closebtn" };
+        static readonly string[] EditButtons = { "newbtn", "editbtn", "savebtn", "deletebtn", "Cancelbtn", "refreshbtn",
+            "firstbtn", "nextbtn", "previousbtn", "lastbtn", "sendbtn", "closebtn" };
 
         static string[] Enabled(controlbar bar)
         {
@@ -35,13 +35,13 @@ namespace ClassLibrary.Tests
             Item(bar, "newbtn").PerformClick();
             Assert.Equal(1, appended);
             Assert.True(bar.IsAppend);
-            Assert.Equal(new[] { "savebtn111", "Cancelbtn" }, Enabled(bar));
+            Assert.Equal(new[] { "savebtn", "Cancelbtn" }, Enabled(bar));
             Assert.False(grid.Enabled);
 
             Item(bar, "Cancelbtn").PerformClick();
             Assert.Equal(1, cancelled);
             Assert.False(bar.IsAppend);
-            Assert.Equal(EditButtons.Where(n => n != "savebtn111" && n != "Cancelbtn"), Enabled(bar));
+            Assert.Equal(EditButtons.Where(n => n != "savebtn" && n != "Cancelbtn"), Enabled(bar));
             Assert.True(grid.Enabled);
         }
 
@@ -55,7 +55,7 @@ namespace ClassLibrary.Tests
 
             bar.Edit();
             Assert.False(bar.IsAppend);
-            Assert.Equal(new[] { "savebtn111", "Cancelbtn" }, Enabled(bar));
+            Assert.Equal(new[] { "savebtn", "Cancelbtn" }, Enabled(bar));
             Assert.False(grid.Enabled);
             bar.SaveOk();
             Assert.True(grid.Enabled);
@@ -63,10 +63,10 @@ namespace ClassLibrary.Tests
 
             bar.SetEditStatus();
             Assert.True(bar.IsAppend);
-            Assert.Equal(new[] { "savebtn111", "Cancelbtn" }, Enabled(bar));
+            Assert.Equal(new[] { "savebtn", "Cancelbtn" }, Enabled(bar));
             bar.SaveOk();
             Assert.False(bar.IsAppend);
-            Assert.False(Item(bar, "savebtn111").Enabled);
+            Assert.False(Item(bar, "savebtn").Enabled);
         }
 
         [Fact]
@@ -75,16 +75,16 @@ namespace ClassLibrary.Tests
             var bar = new controlbar();
             Item(bar, "newbtn").PerformClick();
             Assert.False(bar.IsAppend);
-            Assert.False(Item(bar, "savebtn111").Enabled);
+            Assert.False(Item(bar, "savebtn").Enabled);
         }
 
         [Fact]
         public void EachButtonRaisesItsEvent()
         {
             var pairs = new[] {
-                ("newbtn", "OnAppend"), ("editbtn", "OnEdit"), ("savebtn111", "OnSave"), ("SaveAsBtn", "OnSaveAs"),
+                ("newbtn", "OnAppend"), ("editbtn", "OnEdit"), ("savebtn", "OnSave"), ("SaveAsBtn", "OnSaveAs"),
                 ("Cancelbtn", "OnCancel"), ("deletebtn", "OnDelete"), ("refreshbtn", "OnRefresh"), ("firstbtn", "OnFirst"),
-                ("previousbtn", "OnPrevious"), ("nextbtn", "OnNext"), ("lastbtn11", "OnLast"), ("sendbtn", "OnSend"),
+                ("previousbtn", "OnPrevious"), ("nextbtn", "OnNext"), ("lastbtn", "OnLast"), ("sendbtn", "OnSend"),
                 ("closebtn", "OnClose"), ("detectbutton", "OnDetect"), ("openBtn", "OnOpen"), ("settingbtn", "OnSetting") };
             foreach (var (button, name) in pairs)
             {
@@ -93,7 +93,7 @@ namespace ClassLibrary.Tests
                 bar.OpenVisible = true;
                 bar.IsSetting = true;
                 bar.VisibleSaveAs = true;
-                if (button == "savebtn111" || button == "Cancelbtn") bar.SetEditStatus();
+                if (button == "savebtn" || button == "Cancelbtn") bar.SetEditStatus();
                 string raised = null;
                 foreach (var ev in typeof(controlbar).GetEvents().Where(ev => ev.EventHandlerType == typeof(EventHandler)
                     && ev.DeclaringType == typeof(controlbar)))
@@ -115,10 +115,10 @@ namespace ClassLibrary.Tests
                 ("detectbutton", v => bar.IsDetect = v), ("toolStripSeparator5", v => bar.IsDetect = v),
                 ("toolStripSeparator1", v => bar.Separator1 = v), ("toolStripSeparator3", v => bar.Separator3 = v),
                 ("toolStripSeparator4", v => bar.Separator4 = v), ("sendbtn", v => bar.SendVisible = v),
-                ("lastbtn11", v => bar.LastVisible = v), ("nextbtn", v => bar.NextVisible = v),
+                ("lastbtn", v => bar.LastVisible = v), ("nextbtn", v => bar.NextVisible = v),
                 ("previousbtn", v => bar.PreviousVisible = v), ("firstbtn", v => bar.FirstVisible = v),
                 ("deletebtn", v => bar.DeleteVisible = v), ("Cancelbtn", v => bar.CancelVisible = v),
-                ("savebtn111", v => bar.SaveVisible = v), ("refreshbtn", v => bar.RefreshVisible = v),
+                ("savebtn", v => bar.SaveVisible = v), ("refreshbtn", v => bar.RefreshVisible = v),
                 ("newbtn", v => bar.AppendVisible = v), ("editbtn", v => bar.EditVisible = v),
                 ("openBtn", v => bar.OpenVisible = v), ("searchentryedt1", v => bar.VisibleSearch = v),
                 ("searchentrycbx1", v => bar.VisibleSearch = v), ("searchentrylbl1", v => bar.VisibleSearch = v) };
@@ -160,14 +160,14 @@ namespace ClassLibrary.Tests
             var bar = new controlbar();
             bar.Loadlanguage();
             Assert.Equal("新建", Item(bar, "newbtn").Text);
-            Assert.Equal("最后一条", Item(bar, "lastbtn11").Text);
+            Assert.Equal("最后一条", Item(bar, "lastbtn").Text);
             Assert.Equal("搜索", Item(bar, "searchentrylbl1").Text);
 
             UseLanguage("[ControlBar]\nnewbtn.Text=New record\nsearchentrylbl1.Text=Find\n");
             bar.Loadlanguage();
             Assert.Equal("New record", Item(bar, "newbtn").Text);
             Assert.Equal("Find", Item(bar, "searchentrylbl1").Text);
-            Assert.Equal("保存", Item(bar, "savebtn111").Text);
+            Assert.Equal("保存", Item(bar, "savebtn").Text);
         }
     }
 }
