@@ -21,17 +21,17 @@ namespace VELLAVO.Class
                     return this[i].Caption;
             return fieldname;
         }
-        public string IndexOf(string fieldname, string serion)
+        public string IndexOf(string fieldname, string section)
         {
             return IndexOf(fieldname);
         }
-        private void LoadLanguage(string serion)
+        private void LoadLanguage(string section)
         {
             inifiles pInifile = new inifiles(Pub.CurrentlyLanguage);
             for (int i = 0; i < Count; i++)
             {
                 SystemStringDefine d = this[i];
-                string s = pInifile.IniReadValue(serion, d.Id.ToString(), "");
+                string s = pInifile.IniReadValue(section, d.Id, "");
                 if (s.Trim() != "")
                 {
                     d.Caption = s;
