@@ -176,7 +176,7 @@ namespace VELLAVO.Class
             item12.Add((int)ElementDataType.edtNutritionNRV9, 10, 40, "营养成分9占日摄取量%(NRV%)", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
             item12.Add((int)ElementDataType.edtNutritionElementName10, 10, 41, "营养成分10名称", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
             item12.Add((int)ElementDataType.edtNutritionDV10, 10, 42, "营养成分10每日摄取量(NRV)", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
-            item12.Add((int)ElementDataType.NutritionContent10, 10, 43, "营养成分10含量(content)", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
+            item12.Add((int)ElementDataType.edtNutritionContent10, 10, 43, "营养成分10含量(content)", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
             item12.Add((int)ElementDataType.edtNutritionNRV10, 10, 44, "营养成分10占日摄取量%(NRV%)", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
             item12.Add((int)ElementDataType.edtNutritionElementName11, 10, 45, "营养成分11名称", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);
             item12.Add((int)ElementDataType.edtNutritionDV11, 10, 46, "营养成分11每日摄取量(NRV)", "ABC", 0, ppbar1.IndexOf(ElementLabelType.eltNutrition), true, 50, 30, LabelDataOption.ldoNULL, true);

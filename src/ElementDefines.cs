@@ -46,7 +46,7 @@ namespace VELLAVO.Class
         edtNutritionElementName7, edtNutritionDV7, edtNutritionContent7, edtNutritionNRV7,
         edtNutritionElementName8, edtNutritionDV8, edtNutritionContent8, edtNutritionNRV8,
         edtNutritionElementName9, edtNutritionDV9, edtNutritionContent9, edtNutritionNRV9,
-        edtNutritionElementName10, edtNutritionDV10, NutritionContent10, edtNutritionNRV10,
+        edtNutritionElementName10, edtNutritionDV10, edtNutritionContent10, edtNutritionNRV10,
         edtNutritionElementName11, edtNutritionDV11, edtNutritionContent11, edtNutritionNRV11,
         edtNutritionElementName12, edtNutritionDV12, edtNutritionContent12, edtNutritionNRV12,
         edtNutritionElementName13, edtNutritionDV13, edtNutritionContent13, edtNutritionNRV13,
