@@ -18,14 +18,14 @@ namespace VELLAVO.Class
             #region 初始化标签支持的格式
             ElementItems item0 = Add(ElementLabelType.eltBarcode, "Code",4, 0);
             { 
-                ElementItem eitem = item0.Add(1000, 0, 0, "", "", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, false);//条码
-                eitem = item0.Add((int)BarcodeStrType.btPublic, 1, 1, "Barcode(1)", "201001100090000", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//条码
-                eitem = item0.Add((int)BarcodeStrType.btPublicN2, 1, 2, "Barcode(2)", "201001100090000", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//条码
-                eitem = item0.Add((int)BarcodeStrType.btPCode, 1, 3, "PCode", "AS11332652", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//以下条码
-                eitem = item0.Add((int)BarcodeStrType.btLFCode, 1, 4, "LFCode", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//以下条码
-                eitem = item0.Add((int)BarcodeStrType.btCode, 1, 5, "Code", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);
-                eitem = item0.Add((int)BarcodeStrType.btIngredients, 1, 9, "Ingredients", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);
-                eitem = item0.Add((int)BarcodeStrType.btSaleMsg, 1, 10, "SaleMessage", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);
+                item0.Add(1000, 0, 0, "", "", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, false);//条码
+                item0.Add((int)BarcodeStrType.btPublic, 1, 1, "Barcode(1)", "201001100090000", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//条码
+                item0.Add((int)BarcodeStrType.btPublicN2, 1, 2, "Barcode(2)", "201001100090000", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//条码
+                item0.Add((int)BarcodeStrType.btPCode, 1, 3, "PCode", "AS11332652", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//以下条码
+                item0.Add((int)BarcodeStrType.btLFCode, 1, 4, "LFCode", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);//以下条码
+                item0.Add((int)BarcodeStrType.btCode, 1, 5, "Code", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);
+                item0.Add((int)BarcodeStrType.btIngredients, 1, 9, "Ingredients", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);
+                item0.Add((int)BarcodeStrType.btSaleMsg, 1, 10, "SaleMessage", "123456", 0, ppbar1.IndexOf(ElementLabelType.eltBarcode), true, 233, 50, LabelDataOption.ldoNULL, true);
             }          
             
 #region 重量
@@ -412,8 +412,7 @@ namespace VELLAVO.Class
             for (int j = 0; j < this.Count; j++)
             {
                 ElementItems eli = this[j];
-                int tmp = (int)eli.Type;
-                eli.Caption = ini.IniReadValue(@"Elements", tmp.ToString(), eli.Caption);
+                eli.Caption = ini.IniReadValue(@"Elements", ((int)eli.Type).ToString(), eli.Caption);
                 for (int i = 0; i < eli.Count; i++)
                 {
                     ElementItem elitem = eli[i];
