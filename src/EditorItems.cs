@@ -97,7 +97,7 @@ namespace VELLAVO.Class {
         [SRDisplayName("EditorItemsIsGridLine")]
         public int IsGridLine {
             get { return isgridline ? 1 : 0; }
-            set { isgridline = (value == 1 ? true : false); PrintRefresh(); }
+            set { isgridline = value == 1; PrintRefresh(); }
         }
 
        bool isshowline = false;
@@ -106,7 +106,7 @@ namespace VELLAVO.Class {
         [SRDescription("EditorItemsIsShowLineDesc")]
         public int IsShowLine {
             get { return isshowline ? 1 : 0; }
-            set { isshowline = (value == 1 ? true : false); PrintRefresh(); }
+            set { isshowline = value == 1; PrintRefresh(); }
         }
         [SRDisplayName("EditorItemsLabelIndex")]
         [SRDescription("EditorItemsLabelIndexDesc")]
