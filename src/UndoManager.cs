@@ -25,9 +25,9 @@ namespace VELLAVO.Class {
             index = Count - 1;
             Printevent();
         }
-        public void Resume(EditorItems sourceitems, EditorItems descource) {
-            descource.Clear();
-            descource.Assign(sourceitems);
+        public void Resume(EditorItems sourceitems, EditorItems destitems) {
+            destitems.Clear();
+            destitems.Assign(sourceitems);
         }
         public EditorItems Prior() {
             EditorItems item = null;
